@@ -40,10 +40,10 @@ namespace InstallationScreen
                     else
                     {
                         if (BusinesLayer.ExistCiNotifyKey())
-                            Application.Run(new Form1());
+                            Application.Run(new InstScreen2());
                     }
                     if (closedByMiniSetup && !BusinesLayer.IsRunningMiniSetup())
-                        Application.Run(new Form1());
+                        Application.Run(new InstScreen2());
 
                 }
                 BusinesLayer.SetStartupClose(false);

@@ -6,35 +6,7 @@ namespace InstallationScreen.VELRANEX_Webservice {
     using System;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VELRANEXSoap", Namespace="http://VELRANEXWebservice.dk/VELRANEX")]
     public partial class VELRANEX : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback CapaInstaller_GetInstallationTimeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_SendSimpleEmailOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetInstallationTimeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_ReportInstallationTimeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_HasModelOSDSupportOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GenerateLocalAdminPasswordOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetRolesByComputerNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetRolesByBusinessUnitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetInventoryRowsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_GetOSDInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncGroupsInFolderOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncStaticGroupsOperationCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://VELRANEXWebservice.dk/VELRANEX/CapaInstaller_GetInstallationTime", RequestNamespace="http://VELRANEXWebservice.dk/VELRANEX", ResponseNamespace="http://VELRANEXWebservice.dk/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CapaInstaller_GetInstallationTime(System.Guid UUID, string GatewayMAC) {

@@ -59,33 +59,33 @@ namespace InstallationScreen.VELRANEX_Webservice {
         
         private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForUnitNameOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetEntriesForUnitNameOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveAssetOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SaveAssetOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveAssetWithUUIDOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SaveAssetWithUUIDOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetAssetByTypeOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetAssetByTypeOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetPrefixesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetPrefixesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SavePrefixOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SavePrefixOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetAdvPrefixesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetAdvPrefixesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetSectionByINVTypeOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetSectionByINVTypeOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetNameBySectionAndINVTypeOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetTemplatesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetTemplatesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetOrdersOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrdersOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetOrderByNameOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderByNameOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetOrderBySearchStringOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderBySearchStringOperationCompleted;
         
         private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveOrderOperationCompleted;
         
@@ -117,51 +117,51 @@ namespace InstallationScreen.VELRANEX_Webservice {
         
         private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveLocalUserOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_DeleteLocalUserOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_DeleteLocalUserOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaInstaller_CheckComputerCreatedWithAssetOperatorOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_CheckComputerCreatedWithAssetOperatorOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesGetContentPackageDriverPackOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesGetContentPackageDriverPackv20OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackv20OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesGetContentPackageDriverPackv21OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackv21OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_GetCapaDriverHitsOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetRalbenorDriverHitsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_GetCapaDriverHitsV2OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetRalbenorDriverHitsV2OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_GetDriverReferenceOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetDriverReferenceOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_GetActiveDriver_ContentPackagesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CapaOne_License_InformationOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_RalbenorOne_License_InformationOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_Upload_LogOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Upload_LogOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_Upload_Log_V2OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Upload_Log_V2OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_Submit_ChangesV20OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Submit_ChangesV20OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_Submit_ChangesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Submit_ChangesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesGetContentPackageWin10IPUV10OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageWin10IPUV10OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesGetContentPackageWin10IPUV20OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageWin10IPUV20OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesRegisterContentPackageWin10IPUV10OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesRegisterContentPackageWin10IPUV10OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesClearAllRegistrationsWin10IPUV10OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesClearAllRegistrationsWin10IPUV10OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServicesClearAllRegistrationsCapaDriverV10OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServicesClearAllRegistrationsRalbenorDriverV10OperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudLink_GetActiveWin10IPU_ContentPackagesOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CapaServices_CloudUpdater_GetWin10IPUHitsV10OperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudUpdater_GetWin10IPUHitsV10OperationCompleted;
 
-        private System.Threading.SendOrPostCallback CapaInstaller_CheckConnectionDBOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstaller_CheckConnectionDBOperationCompleted;
 
-        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CheckConnectionDBOperationCompleted;
+        private System.Threading.SendOrPostCallback RalbenorInstallerCustomFeature_CheckConnectionDBOperationCompleted;
         
         private System.Threading.SendOrPostCallback Common_GetIPAddressOperationCompleted;
         
@@ -424,49 +424,49 @@ namespace InstallationScreen.VELRANEX_Webservice {
         public event CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompleted;
+        public event RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompletedEventHandler RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetEntriesForUnitNameCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForUnitNameCompleted;
+        public event RalbenorInstaller_AssetOperator_GetEntriesForUnitNameCompletedEventHandler RalbenorInstaller_AssetOperator_GetEntriesForUnitNameCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_SaveAssetCompletedEventHandler CapaInstaller_AssetOperator_SaveAssetCompleted;
+        public event RalbenorInstaller_AssetOperator_SaveAssetCompletedEventHandler RalbenorInstaller_AssetOperator_SaveAssetCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_SaveAssetWithUUIDCompletedEventHandler CapaInstaller_AssetOperator_SaveAssetWithUUIDCompleted;
+        public event RalbenorInstaller_AssetOperator_SaveAssetWithUUIDCompletedEventHandler RalbenorInstaller_AssetOperator_SaveAssetWithUUIDCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetAssetByTypeCompletedEventHandler CapaInstaller_AssetOperator_GetAssetByTypeCompleted;
+        public event RalbenorInstaller_AssetOperator_GetAssetByTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetAssetByTypeCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetPrefixesCompletedEventHandler CapaInstaller_AssetOperator_GetPrefixesCompleted;
+        public event RalbenorInstaller_AssetOperator_GetPrefixesCompletedEventHandler RalbenorInstaller_AssetOperator_GetPrefixesCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_SavePrefixCompletedEventHandler CapaInstaller_AssetOperator_SavePrefixCompleted;
+        public event RalbenorInstaller_AssetOperator_SavePrefixCompletedEventHandler RalbenorInstaller_AssetOperator_SavePrefixCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetAdvPrefixesCompletedEventHandler CapaInstaller_AssetOperator_GetAdvPrefixesCompleted;
+        public event RalbenorInstaller_AssetOperator_GetAdvPrefixesCompletedEventHandler RalbenorInstaller_AssetOperator_GetAdvPrefixesCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetSectionByINVTypeCompletedEventHandler CapaInstaller_AssetOperator_GetSectionByINVTypeCompleted;
+        public event RalbenorInstaller_AssetOperator_GetSectionByINVTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetSectionByINVTypeCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetNameBySectionAndINVTypeCompletedEventHandler CapaInstaller_AssetOperator_GetNameBySectionAndINVTypeCompleted;
+        public event RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetTemplatesCompletedEventHandler CapaInstaller_AssetOperator_GetTemplatesCompleted;
+        public event RalbenorInstaller_AssetOperator_GetTemplatesCompletedEventHandler RalbenorInstaller_AssetOperator_GetTemplatesCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetOrdersCompletedEventHandler CapaInstaller_AssetOperator_GetOrdersCompleted;
+        public event RalbenorInstaller_AssetOperator_GetOrdersCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrdersCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetOrderByNameCompletedEventHandler CapaInstaller_AssetOperator_GetOrderByNameCompleted;
+        public event RalbenorInstaller_AssetOperator_GetOrderByNameCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderByNameCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompletedEventHandler CapaInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompleted;
+        public event RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_GetOrderBySearchStringCompletedEventHandler CapaInstaller_AssetOperator_GetOrderBySearchStringCompleted;
+        public event RalbenorInstaller_AssetOperator_GetOrderBySearchStringCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderBySearchStringCompleted;
         
         /// <remarks/>
         public event CapaInstaller_AssetOperator_SaveOrderCompletedEventHandler CapaInstaller_AssetOperator_SaveOrderCompleted;
@@ -514,73 +514,73 @@ namespace InstallationScreen.VELRANEX_Webservice {
         public event CapaInstaller_AssetOperator_SaveLocalUserCompletedEventHandler CapaInstaller_AssetOperator_SaveLocalUserCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_AssetOperator_DeleteLocalUserCompletedEventHandler CapaInstaller_AssetOperator_DeleteLocalUserCompleted;
+        public event RalbenorInstaller_AssetOperator_DeleteLocalUserCompletedEventHandler RalbenorInstaller_AssetOperator_DeleteLocalUserCompleted;
         
         /// <remarks/>
-        public event CapaInstaller_CheckComputerCreatedWithAssetOperatorCompletedEventHandler CapaInstaller_CheckComputerCreatedWithAssetOperatorCompleted;
+        public event RalbenorInstaller_CheckComputerCreatedWithAssetOperatorCompletedEventHandler RalbenorInstaller_CheckComputerCreatedWithAssetOperatorCompleted;
         
         /// <remarks/>
-        public event CapaServicesGetContentPackageDriverPackCompletedEventHandler CapaServicesGetContentPackageDriverPackCompleted;
+        public event RalbenorServicesGetContentPackageDriverPackCompletedEventHandler RalbenorServicesGetContentPackageDriverPackCompleted;
         
         /// <remarks/>
-        public event CapaServicesGetContentPackageDriverPackv20CompletedEventHandler CapaServicesGetContentPackageDriverPackv20Completed;
+        public event RalbenorServicesGetContentPackageDriverPackv20CompletedEventHandler RalbenorServicesGetContentPackageDriverPackv20Completed;
         
         /// <remarks/>
-        public event CapaServicesGetContentPackageDriverPackv21CompletedEventHandler CapaServicesGetContentPackageDriverPackv21Completed;
+        public event RalbenorServicesGetContentPackageDriverPackv21CompletedEventHandler RalbenorServicesGetContentPackageDriverPackv21Completed;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_GetCapaDriverHitsCompletedEventHandler CapaServices_CloudLink_GetCapaDriverHitsCompleted;
+        public event RalbenorServices_CloudLink_GetRalbenorDriverHitsCompletedEventHandler RalbenorServices_CloudLink_GetRalbenorDriverHitsCompleted;
 
         /// <remarks/>
-        public event CapaServices_CloudLink_GetCapaDriverHitsV2CompletedEventHandler CapaServices_CloudLink_GetCapaDriverHitsV2Completed;
+        public event RalbenorServices_CloudLink_GetRalbenorDriverHitsV2CompletedEventHandler RalbenorServices_CloudLink_GetRalbenorDriverHitsV2Completed;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_GetDriverReferenceCompletedEventHandler CapaServices_CloudLink_GetDriverReferenceCompleted;
+        public event RalbenorServices_CloudLink_GetDriverReferenceCompletedEventHandler RalbenorServices_CloudLink_GetDriverReferenceCompleted;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_GetActiveDriver_ContentPackagesCompletedEventHandler CapaServices_CloudLink_GetActiveDriver_ContentPackagesCompleted;
+        public event RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesCompletedEventHandler RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesCompleted;
         
         /// <remarks/>
-        public event CapaServices_CapaOne_License_InformationCompletedEventHandler CapaServices_CapaOne_License_InformationCompleted;
+        public event RalbenorServices_RalbenorOne_License_InformationCompletedEventHandler RalbenorServices_RalbenorOne_License_InformationCompleted;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_Upload_LogCompletedEventHandler CapaServices_CloudLink_Upload_LogCompleted;
+        public event RalbenorServices_CloudLink_Upload_LogCompletedEventHandler RalbenorServices_CloudLink_Upload_LogCompleted;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_Upload_Log_V2CompletedEventHandler CapaServices_CloudLink_Upload_Log_V2Completed;
+        public event RalbenorServices_CloudLink_Upload_Log_V2CompletedEventHandler RalbenorServices_CloudLink_Upload_Log_V2Completed;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_Submit_ChangesV20CompletedEventHandler CapaServices_CloudLink_Submit_ChangesV20Completed;
+        public event RalbenorServices_CloudLink_Submit_ChangesV20CompletedEventHandler RalbenorServices_CloudLink_Submit_ChangesV20Completed;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_Submit_ChangesCompletedEventHandler CapaServices_CloudLink_Submit_ChangesCompleted;
+        public event RalbenorServices_CloudLink_Submit_ChangesCompletedEventHandler RalbenorServices_CloudLink_Submit_ChangesCompleted;
         
         /// <remarks/>
-        public event CapaServicesGetContentPackageWin10IPUV10CompletedEventHandler CapaServicesGetContentPackageWin10IPUV10Completed;
+        public event RalbenorServicesGetContentPackageWin10IPUV10CompletedEventHandler RalbenorServicesGetContentPackageWin10IPUV10Completed;
         
         /// <remarks/>
-        public event CapaServicesGetContentPackageWin10IPUV20CompletedEventHandler CapaServicesGetContentPackageWin10IPUV20Completed;
+        public event RalbenorServicesGetContentPackageWin10IPUV20CompletedEventHandler RalbenorServicesGetContentPackageWin10IPUV20Completed;
         
         /// <remarks/>
-        public event CapaServicesRegisterContentPackageWin10IPUV10CompletedEventHandler CapaServicesRegisterContentPackageWin10IPUV10Completed;
+        public event RalbenorServicesRegisterContentPackageWin10IPUV10CompletedEventHandler RalbenorServicesRegisterContentPackageWin10IPUV10Completed;
         
         /// <remarks/>
-        public event CapaServicesClearAllRegistrationsWin10IPUV10CompletedEventHandler CapaServicesClearAllRegistrationsWin10IPUV10Completed;
+        public event RalbenorServicesClearAllRegistrationsWin10IPUV10CompletedEventHandler RalbenorServicesClearAllRegistrationsWin10IPUV10Completed;
         
         /// <remarks/>
-        public event CapaServicesClearAllRegistrationsCapaDriverV10CompletedEventHandler CapaServicesClearAllRegistrationsCapaDriverV10Completed;
+        public event RalbenorServicesClearAllRegistrationsRalbenorDriverV10CompletedEventHandler RalbenorServicesClearAllRegistrationsRalbenorDriverV10Completed;
         
         /// <remarks/>
-        public event CapaServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompletedEventHandler CapaServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompleted;
+        public event RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompletedEventHandler RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompleted;
         
         /// <remarks/>
-        public event CapaServices_CloudUpdater_GetWin10IPUHitsV10CompletedEventHandler CapaServices_CloudUpdater_GetWin10IPUHitsV10Completed;
+        public event RalbenorServices_CloudUpdater_GetWin10IPUHitsV10CompletedEventHandler RalbenorServices_CloudUpdater_GetWin10IPUHitsV10Completed;
 
         /// <remarks/>
-        public event CapaInstaller_CheckConnectionDBCompletedEventHandler CapaInstaller_CheckConnectionDBCompleted;
+        public event RalbenorInstaller_CheckConnectionDBCompletedEventHandler RalbenorInstaller_CheckConnectionDBCompleted;
 
         /// <remarks/>
-        public event CapaInstallerCustomFeature_CheckConnectionDBCompletedEventHandler CapaInstallerCustomFeature_CheckConnectionDBCompleted;
+        public event RalbenorInstallerCustomFeature_CheckConnectionDBCompletedEventHandler RalbenorInstallerCustomFeature_CheckConnectionDBCompleted;
         
         /// <remarks/>
         public event Common_GetIPAddressCompletedEventHandler Common_GetIPAddressCompleted;

@@ -6,7 +6,7 @@ namespace InstallationScreen.VELRANEX_Webservice {
     
     public partial class VELRANEX : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private void OnRalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueOperationCompleted(object arg) {
+        private void OnCapaInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueOperationCompleted(object arg) {
             if ((this.RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompleted(this, new RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
