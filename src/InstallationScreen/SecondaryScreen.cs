@@ -29,8 +29,8 @@ namespace InstallationScreen
 
             BusinesLayer.WriteLog("Installationscreen Started", _ScreenName);
 
-            Initialize();
             InitializeComponent();
+            Initialize();
 
         }
 

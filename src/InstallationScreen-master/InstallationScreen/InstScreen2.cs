@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
@@ -33,6 +34,7 @@ namespace InstallationScreen
         public int _PercentFinished { get; set; }
 
         private BusinesLayer _BSN = null;
+        private readonly List<SecondaryScreen> _SecondaryScreens = new List<SecondaryScreen>();
 
         public InstScreen2()
         {
@@ -74,6 +76,24 @@ namespace InstallationScreen
 
             // Update the GUI
             UpdateGUI();
+
+            BusinesLayer.WriteLog("Installationscreen Started", "InstallationScreen");
+
+            // Cover every other monitor
+            foreach (Screen screen in Screen.AllScreens)
+            {
+                if (!screen.Primary)
+                {
+                    SecondaryScreen secondaryScreen = new SecondaryScreen(screen.DeviceName, "", screen);
+                    _SecondaryScreens.Add(secondaryScreen);
+                    secondaryScreen.Show();
+                }
+            }
+
+            // Manual refresh interval in seconds
+            int interval = Internal_Businesslayer.GetManualProgressBarInterval();
+            if (interval > 0)
+                TState.Interval = interval * 1000;
 
             // Start the background worker
             bgLoad.RunWorkerAsync();
@@ -359,6 +379,16 @@ namespace InstallationScreen
         private void InstScreen2_FormClosing(object sender, FormClosingEventArgs e) {
             if(e.CloseReason == CloseReason.UserClosing && _AllowClose == false)
                 e.Cancel = true;
+
+            if (!e.Cancel)
+            {
+                foreach (SecondaryScreen secondaryScreen in _SecondaryScreens)
+                {
+                    secondaryScreen._AllowClose = true;
+                    secondaryScreen.Close();
+                }
+                BusinesLayer.WriteLog("Installationscreen Stopped", "InstallationScreen");
+            }
         }
 
         private void InstScreen2_KeyUp(object sender, KeyEventArgs e) {
@@ -375,6 +405,7 @@ namespace InstallationScreen
         private void btClose_Click(object sender, EventArgs e) {
             BusinesLayer.RemoveSilentInstallDat();
             BusinesLayer.EnableScreensaver();
+            Internal_Businesslayer.HandleFinishButtonClickCommandLine();
             _AllowClose = true;
             Close();
         }

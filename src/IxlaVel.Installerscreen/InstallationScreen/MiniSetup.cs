@@ -14,7 +14,7 @@ namespace InstallationScreen
         private string _header;
         private string _informationKeys;
         private string _informationValues;
-        private bool _closedByMiniSetup;
+        internal bool _closedByMiniSetup;
         private int _width;
         private int _height;
 
@@ -86,6 +86,7 @@ namespace InstallationScreen
             ResizeForm();
 
             bgLoad.RunWorkerAsync();
+            timerStatus.Start();
 
             BusinesLayer.WriteLog("Loading MiniSetup started...", "InstallationScreen");
 

@@ -35,7 +35,9 @@ namespace InstallationScreen
 
                     if (BusinesLayer.IsRunningMiniSetup())
                     {
-                        Application.Run(new MiniSetup(out closedByMiniSetup));
+                        MiniSetup miniSetup = new MiniSetup(out closedByMiniSetup);
+                        Application.Run(miniSetup);
+                        closedByMiniSetup = miniSetup._closedByMiniSetup;
                     }
                     else
                     {
