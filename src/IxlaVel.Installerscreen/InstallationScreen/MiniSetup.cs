@@ -191,7 +191,7 @@ namespace InstallationScreen
 
         private void MiniSetup_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && !_closedByMiniSetup)
             {
                 if (Properties.Settings.Default.ClosePassword.Length > 0)
                 {
