@@ -4,7 +4,7 @@
 # then runs InstallationScreen.exe with this script's arguments under Xvfb with two monitors.
 set -u
 cd "$(dirname "$0")"
-dotnet build tests/InstallationScreen.Tests -nologo -v q -clp:ErrorsOnly || exit 1
+dotnet build tests/InstallationScreen.Tests -nologo -v q -clp:"ErrorsOnly;NoSummary" || exit 1
 mono stubs/VelranexService/bin/Debug/net48/VelranexService.exe 127.0.0.1 8731 stubs/VelranexService/velranex.xml &
 service=$!
 trap 'kill $service' EXIT

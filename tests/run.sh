@@ -3,7 +3,7 @@
 # X display with two monitors, with a registry (MONO_REGISTRY_PATH) and a HOME of this run's own.
 set -u
 cd "$(dirname "$0")/.."
-dotnet build tests/InstallationScreen.Tests -nologo -v q -clp:ErrorsOnly || exit 1
+dotnet build tests/InstallationScreen.Tests -nologo -v q -clp:"ErrorsOnly;NoSummary" || exit 1
 xunit="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 output=$(mktemp)
 MONO_REGISTRY_PATH=$(mktemp -d) HOME=$(mktemp -d) xvfb-run -a -s "+xinerama -screen 0 1024x768x24 -screen 1 800x600x24" \
