@@ -6,13 +6,13 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eStyleTextAlignment { Near, Center, Far }
+    public enum eStyleTextAlignment { Center }
 
-    public enum eWatermarkBehavior { HideOnFocus, HideNonEmpty }
+    public enum eWatermarkBehavior { HideNonEmpty }
 
     public enum eButtonColor { BlueWithBackground, OrangeWithBackground }
 
-    public enum eImagePosition { Left, Right, Top, Bottom }
+    public enum eImagePosition { Right }
 
     public class ElementStyle
     {
@@ -24,10 +24,7 @@ namespace DevComponents.DotNetBar
     {
         public RoundRectangleShapeDescriptor(int cornerDiameter)
         {
-            CornerDiameter = cornerDiameter;
         }
-
-        public int CornerDiameter { get; private set; }
     }
 
     public class LabelX : Label
