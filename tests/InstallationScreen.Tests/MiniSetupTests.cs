@@ -42,7 +42,7 @@ namespace InstallationScreen.Tests
         {
             Settings.Default["MiniSetupShowImageType"] = false;
             Settings.Default["ClosePassword"] = Security.Encrypt("pw");
-            using (Velranex service = new Velranex(Velranex.UnitWith(Unit, 1, 1)))
+            using (new Velranex(Velranex.UnitWith(Unit, 1, 1)))
             using (ProgramRun run = new ProgramRun())
             {
                 MiniSetup screen = ProgramRun.WaitForForm<MiniSetup>();

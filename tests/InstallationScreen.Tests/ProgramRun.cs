@@ -172,7 +172,7 @@ namespace InstallationScreen.Tests
                 + "</unit>";
         }
 
-        public void Write(string units)
+        private void Write(string units)
         {
             File.WriteAllText(_dataFile, "<velranex><user name=\"jdoe\" displayName=\"John Doe\"/>" + units + "</velranex>");
         }
