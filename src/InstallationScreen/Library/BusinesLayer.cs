@@ -57,7 +57,10 @@ namespace InstallationScreen.Library
 
         public static void SetStartupClose(bool startupClose)
         {
-            Registry.SetValue(CiKey, "StartupClose", startupClose ? 1 : 0, RegistryValueKind.DWord);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\CapaSystems\CapaInstaller"))
+            {
+                key.SetValue("StartupClose", startupClose ? 1 : 0, RegistryValueKind.DWord);
+            }
         }
 
         public static bool IsRunningMiniSetup()
@@ -238,7 +241,12 @@ namespace InstallationScreen.Library
         {
             try
             {
-                return Convert.ToString(Registry.GetValue(keyName, valueName, ""));
+                int split = keyName.IndexOf('\\');
+                RegistryKey hive = keyName.StartsWith("HKEY_CURRENT_USER") ? Registry.CurrentUser : Registry.LocalMachine;
+                using (RegistryKey key = hive.OpenSubKey(keyName.Substring(split + 1)))
+                {
+                    return key == null ? "" : Convert.ToString(key.GetValue(valueName, ""));
+                }
             }
             catch (Exception)
             {
