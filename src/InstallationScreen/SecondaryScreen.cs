@@ -104,6 +104,12 @@ namespace InstallationScreen
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                SystemEvents.DisplaySettingsChanged -= SystemEvents_DisplaySettingsChanged;
+                if (BackgroundImage != null)
+                    BackgroundImage.Dispose();
+            }
             base.Dispose(disposing);
         }
 

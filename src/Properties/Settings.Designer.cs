@@ -207,5 +207,14 @@ namespace InstallationScreen.Properties {
                 return ((string)(this["FinishButtonClickCommandLineArgument"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SecurityPassphrase {
+            get {
+                return ((string)(this["SecurityPassphrase"]));
+            }
+        }
     }
 }

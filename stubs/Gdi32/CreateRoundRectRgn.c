@@ -1,7 +1,7 @@
-/* Stand-in for Windows GDI's CreateRoundRectRgn (Gdi32.dll), which Mono does not have.
+/* Stand-in for Windows GDI's CreateRoundRectRgn and DeleteObject (Gdi32.dll), which Mono does not have.
  * Built into libGdi32.so beside InstallationScreen.exe; Mono resolves ValidatePassword's
  * DllImport("Gdi32.dll") to it. It builds the rounded rectangle as a libgdiplus region,
- * which Mono's Region.FromHrgn takes as it is. */
+ * which Mono's Region.FromHrgn copies; DeleteObject frees such a region. */
 #include <stddef.h>
 
 extern int GdipCreatePath(int fillMode, void **path);
@@ -9,6 +9,7 @@ extern int GdipAddPathArcI(void *path, int x, int y, int width, int height, floa
 extern int GdipClosePathFigure(void *path);
 extern int GdipCreateRegionPath(void *path, void **region);
 extern int GdipDeletePath(void *path);
+extern int GdipDeleteRegion(void *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellipseWidth, int ellipseHeight)
 {
@@ -24,4 +25,9 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellipseWi
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(void *object)
+{
+    return GdipDeleteRegion(object) == 0;
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using IxlaVel.Custom.BusinessLayer;
+using InstallationScreen.Properties;
 using Xunit;
 
 namespace InstallationScreen.Tests
@@ -16,18 +17,32 @@ namespace InstallationScreen.Tests
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
             Console.SetOut(output);
+            Settings.Default["SecurityPassphrase"] = "our own passphrase";
             try
             {
                 using (ProgramRun run = new ProgramRun("power", "secret"))
                     Assert.True(run.Ended());
+                string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Single(lines);
+                Assert.Equal("secret", Security.Decrypt(lines[0]));
+
+                // Without the deployment's passphrase the printed text gives nothing back
+                Settings.Default["SecurityPassphrase"] = "another passphrase";
+                string decrypted = null;
+                try
+                {
+                    decrypted = Security.Decrypt(lines[0]);
+                }
+                catch (Exception)
+                {
+                }
+                Assert.NotEqual("secret", decrypted);
             }
             finally
             {
                 Console.SetOut(console);
+                Settings.Default.Reload();
             }
-            string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-            Assert.Single(lines);
-            Assert.Equal("secret", Security.Decrypt(lines[0]));
         }
 
         [Fact]

@@ -220,6 +220,7 @@ namespace InstallationScreen
         // Main loading routine
         private void bgLoad_DoWork(object sender, DoWorkEventArgs e)
         {
+            RegistryKey rk = null, rk_cmp = null;
             try
             {
                 // Check if the businness object is there
@@ -227,8 +228,8 @@ namespace InstallationScreen
                     _BSN = new BusinesLayer();
 
                 // RuleMigration OSD key
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CapaSystems\CapaInstaller\OSD");
-                RegistryKey rk_cmp = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CapaSystems\CapaInstaller");
+                rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CapaSystems\CapaInstaller\OSD");
+                rk_cmp = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\CapaSystems\CapaInstaller");
 
                 // Disable the screensaver while installing!
                 BusinesLayer.DisableScreensaver();
@@ -304,6 +305,13 @@ namespace InstallationScreen
             catch (Exception ex) {
                 Debug.WriteLine(ex.Message);
             }
+            finally
+            {
+                if (rk != null)
+                    rk.Close();
+                if (rk_cmp != null)
+                    rk_cmp.Close();
+            }
         }
 
         private void bgLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -363,6 +371,7 @@ namespace InstallationScreen
                         catch { }
                     }
                 }
+                rk.Close();
             }
 
             // Update the GUI

@@ -28,11 +28,13 @@ namespace InstallationScreen
                 if (!String.IsNullOrEmpty(tFilename))
                 {
 
-                    Process tProcess = new Process();
-                    tProcess.StartInfo.FileName = tFilename;
-                    tProcess.StartInfo.Arguments = tArguments;
-                    BusinesLayer.WriteLog("Executing commandline '" + tFilename + " " + tArguments + "'", "InstallationScreen");
-                    tProcess.Start();
+                    using (Process tProcess = new Process())
+                    {
+                        tProcess.StartInfo.FileName = tFilename;
+                        tProcess.StartInfo.Arguments = tArguments;
+                        BusinesLayer.WriteLog("Executing commandline '" + tFilename + " " + tArguments + "'", "InstallationScreen");
+                        tProcess.Start();
+                    }
                 }
             }
             catch (Exception tEx)

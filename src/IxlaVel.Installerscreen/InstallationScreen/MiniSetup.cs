@@ -200,6 +200,7 @@ namespace InstallationScreen
                     f.ShowDialog();
 
                     if (!f.ValidateOK) e.Cancel = true;
+                    f.Dispose();
 
                 }
             }
@@ -221,6 +222,12 @@ namespace InstallationScreen
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                SystemEvents.DisplaySettingsChanged -= SystemEvents_DisplaySettingsChanged;
+                if (BackgroundImage != null)
+                    BackgroundImage.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -6,7 +6,6 @@ namespace IxlaVel.Custom.BusinessLayer
 {
     public static class Security
     {
-        private const string Passphrase = "IxlaVel.Custom.BusinessLayer.Security";
         private static readonly byte[] Salt = Encoding.ASCII.GetBytes("IxlaVel.Salt");
 
         public static string Encrypt(string text)
@@ -31,7 +30,7 @@ namespace IxlaVel.Custom.BusinessLayer
         private static Aes CreateAes()
         {
             Aes aes = Aes.Create();
-            using (Rfc2898DeriveBytes keyBytes = new Rfc2898DeriveBytes(Passphrase, Salt, 1000))
+            using (Rfc2898DeriveBytes keyBytes = new Rfc2898DeriveBytes(InstallationScreen.Properties.Settings.Default.SecurityPassphrase, Salt, 1000))
             {
                 aes.Key = keyBytes.GetBytes(32);
                 aes.IV = keyBytes.GetBytes(16);

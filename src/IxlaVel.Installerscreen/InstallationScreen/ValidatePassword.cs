@@ -19,6 +19,9 @@ namespace InstallationScreen
             int nHeightEllipse // height of ellipse
         );
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         private readonly bool _validate;
         private readonly bool _EncryptAndClose;
         private readonly string _PW;
@@ -86,7 +89,9 @@ namespace InstallationScreen
 
         private void ValidatePassword_Load(object sender, EventArgs e)
         {
-            Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, Width - 10, Height - 10, 20, 20));
+            IntPtr hRgn = CreateRoundRectRgn(0, 0, Width - 10, Height - 10, 20, 20);
+            Region = System.Drawing.Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
 
             if (_validate)
             {
