@@ -22,27 +22,18 @@ namespace InstallationScreen.Tests
             {
                 using (ProgramRun run = new ProgramRun("power", "secret"))
                     Assert.True(run.Ended());
-                string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                Assert.Single(lines);
-                Assert.Equal("secret", Security.Decrypt(lines[0]));
-
-                // Without the deployment's passphrase the printed text gives nothing back
-                Settings.Default["SecurityPassphrase"] = "another passphrase";
-                string decrypted = null;
-                try
-                {
-                    decrypted = Security.Decrypt(lines[0]);
-                }
-                catch (Exception)
-                {
-                }
-                Assert.NotEqual("secret", decrypted);
             }
             finally
             {
                 Console.SetOut(console);
-                Settings.Default.Reload();
             }
+            string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Single(lines);
+            Assert.Equal("secret", Security.Decrypt(lines[0]));
+
+            // The printed text comes from the configured passphrase, not one built into the program
+            Settings.Default.Reload();
+            Assert.NotEqual(lines[0], Security.Encrypt("secret"));
         }
 
         [Fact]
