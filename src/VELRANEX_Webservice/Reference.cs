@@ -1,499 +1,609 @@
-#pragma warning disable 1591
-
 namespace InstallationScreen.VELRANEX_Webservice {
-    using System;
     using System.Web.Services;
+    using System.Diagnostics;
     using System.Web.Services.Protocols;
-    using System.ComponentModel;
     using System.Xml.Serialization;
+    using System.ComponentModel;
     
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="VELRANEXSoap", Namespace="http://VELRANEXWebservice.dk/VELRANEX")]
     public partial class VELRANEX : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/ActiveDirectory_AddDomainLocalSecurityGroup", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string ActiveDirectory_AddDomainLocalSecurityGroup(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd) {
-            object[] results = this.Invoke("ActiveDirectory_AddDomainLocalSecurityGroup", new object[] {
-                        GroupName,
-                        Description,
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd});
-            return ((string)(results[0]));
-        }
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncGroupValuesToCustomInventoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncDefaultUserADAttributeToUnitGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_GetInstTypeValueByNameAndUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_DeliverLogFileOperationCompleted;
+
+        private System.Threading.SendOrPostCallback DMAAS_ValidateAndGetBusinessUnitsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_GetInstTypeValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_GetInstTypeForDeviceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_GetInstTypeTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_GetInstTypeSettingTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_UpdateInstTypeTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_UpdateInstTypeSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_DeleteInstTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DMAAS_AddInstTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetAssetTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetAssetCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForTypeAndCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForUnitIDAndCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetHistoryEntriesForUnitIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetOwnedAssetsForUserNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetHistoryOwnedAssetsForUserNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetEntriesForUnitNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SaveAssetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SaveAssetWithUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetAssetByTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetPrefixesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_SavePrefixOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetAdvPrefixesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetSectionByINVTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrdersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderByNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_GetOrderBySearchStringOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetTemplateByNameAndOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_ExistAssetEntryValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_ExistTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_ExistOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_DeleteTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_DeleteOrderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_Save_SettingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetLocalUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_GetLocalUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SearchLocalUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AssetOperator_SaveLocalUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_AssetOperator_DeleteLocalUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorInstaller_CheckComputerCreatedWithAssetOperatorOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackv20OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageDriverPackv21OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetRalbenorDriverHitsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetRalbenorDriverHitsV2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetDriverReferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_RalbenorOne_License_InformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Upload_LogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Upload_Log_V2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Submit_ChangesV20OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_Submit_ChangesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageWin10IPUV10OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesGetContentPackageWin10IPUV20OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesRegisterContentPackageWin10IPUV10OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesClearAllRegistrationsWin10IPUV10OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServicesClearAllRegistrationsRalbenorDriverV10OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RalbenorServices_CloudUpdater_GetWin10IPUHitsV10OperationCompleted;
+
+        private System.Threading.SendOrPostCallback RalbenorInstaller_CheckConnectionDBOperationCompleted;
+
+        private System.Threading.SendOrPostCallback RalbenorInstallerCustomFeature_CheckConnectionDBOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Common_GetIPAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetSIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetDisplayNameForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetCustomAttributeForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetEmailForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetComputerNamesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetDescriptionForGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_ValidateUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_isUserMemberOfOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_AddComputerToSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_AddUserToSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_RemoveComputerFromSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_RemoveUserFromSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_MoveComputerToOUOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_GetComputerOUOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_RemoveComputerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_AddGlobalSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_AddUniversalSecurityGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CI_Prestage_CheckConnectionDBOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CI_Prestage_DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CI_Prestage_RenameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_AddUnitToStaticGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_RemoveUnitFromStaticGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SetUnitStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetPercentFinishForUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetWaitingPackagesForUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_ExistUnitNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitNameFromUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitCMPIDFromUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitDepartmentGroupFromUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetUnitIDFromUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SetUnitToReinstallationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SetUnitToReinstallationWithCustomFieldOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_DeleteComputerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_CreateComputerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetCMPAllOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SetUnitToInActiveFromUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetInventoryForSectionAndNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetCustomInventoryForSectionAndNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SaveInventoryForUnitBySectionAndNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_SaveCustomInventoryForUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_DeleteAllInventoryBySectionAndNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetPackageSizeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetCustomInventoryForSectionAndNameAndUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetInventoryForSectionAndNameAndUUIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetGroupsInFolderWithNamePrefixOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetGroupsInFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetOSPointsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetOSServersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetInstallationTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetInstallationTypesDBOperationCompleted;
+
+        private System.Threading.SendOrPostCallback CapaInstaller_GetImagesOperationCompleted;
+
+        private System.Threading.SendOrPostCallback CapaInstaller_GetImagesDBOperationCompleted;
+
+        private System.Threading.SendOrPostCallback CapaInstaller_GetDiskConfigOperationCompleted;
+
+        private System.Threading.SendOrPostCallback CapaInstaller_GetDiskConfigDBOperationCompleted;
+
+        private System.Threading.SendOrPostCallback CapaInstaller_DeleteUnflaggedCSIOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_ReportInstallationTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstaller_GetInstallationTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_SendSimpleEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetInstallationTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_ReportInstallationTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_HasModelOSDSupportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GenerateLocalAdminPasswordOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetRolesByComputerNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetRolesByBusinessUnitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetInventoryRowsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_GetOSDInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncGroupsInFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_SyncStaticGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_CreateOSDDriverGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_GetSettingValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_GetPreferedOSDServerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CapaInstallerCustomFeature_CapaInstaller_GetWaitingPackagesOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
-        public void ActiveDirectory_AddDomainLocalSecurityGroupAsync(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd) {
-            this.ActiveDirectory_AddDomainLocalSecurityGroupAsync(GroupName, Description, DomainOUPath, Domain, DomainUser, DomainUserPwd, null);
-        }
-        
-        /// <remarks/>
-        public void ActiveDirectory_AddDomainLocalSecurityGroupAsync(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd, object userState) {
-            if ((this.ActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted == null)) {
-                this.ActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted);
+        public VELRANEX() {
+            this.Url = global::InstallationScreen.Properties.Settings.Default.InstallationScreen_VELRANEX_Webservice_VELRANEX;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
             }
-            this.InvokeAsync("ActiveDirectory_AddDomainLocalSecurityGroup", new object[] {
-                        GroupName,
-                        Description,
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd}, this.ActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted, userState);
-        }
-        
-        private void OnActiveDirectory_AddDomainLocalSecurityGroupOperationCompleted(object arg) {
-            if ((this.ActiveDirectory_AddDomainLocalSecurityGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActiveDirectory_AddDomainLocalSecurityGroupCompleted(this, new ActiveDirectory_AddDomainLocalSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/ActiveDirectory_AddUniversalSecurityGroup", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string ActiveDirectory_AddUniversalSecurityGroup(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd) {
-            object[] results = this.Invoke("ActiveDirectory_AddUniversalSecurityGroup", new object[] {
-                        GroupName,
-                        Description,
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void ActiveDirectory_AddUniversalSecurityGroupAsync(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd) {
-            this.ActiveDirectory_AddUniversalSecurityGroupAsync(GroupName, Description, DomainOUPath, Domain, DomainUser, DomainUserPwd, null);
-        }
-        
-        /// <remarks/>
-        public void ActiveDirectory_AddUniversalSecurityGroupAsync(string GroupName, string Description, string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd, object userState) {
-            if ((this.ActiveDirectory_AddUniversalSecurityGroupOperationCompleted == null)) {
-                this.ActiveDirectory_AddUniversalSecurityGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActiveDirectory_AddUniversalSecurityGroupOperationCompleted);
-            }
-            this.InvokeAsync("ActiveDirectory_AddUniversalSecurityGroup", new object[] {
-                        GroupName,
-                        Description,
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd}, this.ActiveDirectory_AddUniversalSecurityGroupOperationCompleted, userState);
-        }
-        
-        private void OnActiveDirectory_AddUniversalSecurityGroupOperationCompleted(object arg) {
-            if ((this.ActiveDirectory_AddUniversalSecurityGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActiveDirectory_AddUniversalSecurityGroupCompleted(this, new ActiveDirectory_AddUniversalSecurityGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/ActiveDirectory_CreateSecurityGroupsForShares", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string ActiveDirectory_CreateSecurityGroupsForShares(string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd, string GroupFormat, string GroupDescriptionFormat, bool CreateReadGroup, bool CreateReadWriteGroup, bool ExcludeStandardShares) {
-            object[] results = this.Invoke("ActiveDirectory_CreateSecurityGroupsForShares", new object[] {
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd,
-                        GroupFormat,
-                        GroupDescriptionFormat,
-                        CreateReadGroup,
-                        CreateReadWriteGroup,
-                        ExcludeStandardShares});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void ActiveDirectory_CreateSecurityGroupsForSharesAsync(string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd, string GroupFormat, string GroupDescriptionFormat, bool CreateReadGroup, bool CreateReadWriteGroup, bool ExcludeStandardShares) {
-            this.ActiveDirectory_CreateSecurityGroupsForSharesAsync(DomainOUPath, Domain, DomainUser, DomainUserPwd, GroupFormat, GroupDescriptionFormat, CreateReadGroup, CreateReadWriteGroup, ExcludeStandardShares, null);
-        }
-        
-        /// <remarks/>
-        public void ActiveDirectory_CreateSecurityGroupsForSharesAsync(string DomainOUPath, string Domain, string DomainUser, string DomainUserPwd, string GroupFormat, string GroupDescriptionFormat, bool CreateReadGroup, bool CreateReadWriteGroup, bool ExcludeStandardShares, object userState) {
-            if ((this.ActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted == null)) {
-                this.ActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted);
-            }
-            this.InvokeAsync("ActiveDirectory_CreateSecurityGroupsForShares", new object[] {
-                        DomainOUPath,
-                        Domain,
-                        DomainUser,
-                        DomainUserPwd,
-                        GroupFormat,
-                        GroupDescriptionFormat,
-                        CreateReadGroup,
-                        CreateReadWriteGroup,
-                        ExcludeStandardShares}, this.ActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted, userState);
-        }
-        
-        private void OnActiveDirectory_CreateSecurityGroupsForSharesOperationCompleted(object arg) {
-            if ((this.ActiveDirectory_CreateSecurityGroupsForSharesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActiveDirectory_CreateSecurityGroupsForSharesCompleted(this, new ActiveDirectory_CreateSecurityGroupsForSharesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CI_Prestage_CheckConnectionDB", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CI_Prestage_CheckConnectionDB() {
-            object[] results = this.Invoke("CI_Prestage_CheckConnectionDB", new object[0]);
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_CheckConnectionDBAsync() {
-            this.CI_Prestage_CheckConnectionDBAsync(null);
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_CheckConnectionDBAsync(object userState) {
-            if ((this.CI_Prestage_CheckConnectionDBOperationCompleted == null)) {
-                this.CI_Prestage_CheckConnectionDBOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCI_Prestage_CheckConnectionDBOperationCompleted);
-            }
-            this.InvokeAsync("CI_Prestage_CheckConnectionDB", new object[0], this.CI_Prestage_CheckConnectionDBOperationCompleted, userState);
-        }
-        
-        private void OnCI_Prestage_CheckConnectionDBOperationCompleted(object arg) {
-            if ((this.CI_Prestage_CheckConnectionDBCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CI_Prestage_CheckConnectionDBCompleted(this, new CI_Prestage_CheckConnectionDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CI_Prestage_Delete", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string CI_Prestage_Delete(System.Guid UUID, string SerialNumber) {
-            object[] results = this.Invoke("CI_Prestage_Delete", new object[] {
-                        UUID,
-                        SerialNumber});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_DeleteAsync(System.Guid UUID, string SerialNumber) {
-            this.CI_Prestage_DeleteAsync(UUID, SerialNumber, null);
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_DeleteAsync(System.Guid UUID, string SerialNumber, object userState) {
-            if ((this.CI_Prestage_DeleteOperationCompleted == null)) {
-                this.CI_Prestage_DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCI_Prestage_DeleteOperationCompleted);
-            }
-            this.InvokeAsync("CI_Prestage_Delete", new object[] {
-                        UUID,
-                        SerialNumber}, this.CI_Prestage_DeleteOperationCompleted, userState);
-        }
-        
-        private void OnCI_Prestage_DeleteOperationCompleted(object arg) {
-            if ((this.CI_Prestage_DeleteCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CI_Prestage_DeleteCompleted(this, new CI_Prestage_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CI_Prestage_Rename", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string CI_Prestage_Rename(System.Guid UUID, string SerialNumber, string newPCName) {
-            object[] results = this.Invoke("CI_Prestage_Rename", new object[] {
-                        UUID,
-                        SerialNumber,
-                        newPCName});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_RenameAsync(System.Guid UUID, string SerialNumber, string newPCName) {
-            this.CI_Prestage_RenameAsync(UUID, SerialNumber, newPCName, null);
-        }
-        
-        /// <remarks/>
-        public void CI_Prestage_RenameAsync(System.Guid UUID, string SerialNumber, string newPCName, object userState) {
-            if ((this.CI_Prestage_RenameOperationCompleted == null)) {
-                this.CI_Prestage_RenameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCI_Prestage_RenameOperationCompleted);
-            }
-            this.InvokeAsync("CI_Prestage_Rename", new object[] {
-                        UUID,
-                        SerialNumber,
-                        newPCName}, this.CI_Prestage_RenameOperationCompleted, userState);
-        }
-        
-        private void OnCI_Prestage_RenameOperationCompleted(object arg) {
-            if ((this.CI_Prestage_RenameCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CI_Prestage_RenameCompleted(this, new CI_Prestage_RenameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_AddUnitToStaticGroup", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CapaInstaller_AddUnitToStaticGroup(string ComputerName, string GroupName, string DESC2Value, string BusinessUnitName, string FolderStructure) {
-            object[] results = this.Invoke("CapaInstaller_AddUnitToStaticGroup", new object[] {
-                        ComputerName,
-                        GroupName,
-                        DESC2Value,
-                        BusinessUnitName,
-                        FolderStructure});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_AddUnitToStaticGroupAsync(string ComputerName, string GroupName, string DESC2Value, string BusinessUnitName, string FolderStructure) {
-            this.CapaInstaller_AddUnitToStaticGroupAsync(ComputerName, GroupName, DESC2Value, BusinessUnitName, FolderStructure, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_AddUnitToStaticGroupAsync(string ComputerName, string GroupName, string DESC2Value, string BusinessUnitName, string FolderStructure, object userState) {
-            if ((this.CapaInstaller_AddUnitToStaticGroupOperationCompleted == null)) {
-                this.CapaInstaller_AddUnitToStaticGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_AddUnitToStaticGroupOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_AddUnitToStaticGroup", new object[] {
-                        ComputerName,
-                        GroupName,
-                        DESC2Value,
-                        BusinessUnitName,
-                        FolderStructure}, this.CapaInstaller_AddUnitToStaticGroupOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_AddUnitToStaticGroupOperationCompleted(object arg) {
-            if ((this.CapaInstaller_AddUnitToStaticGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_AddUnitToStaticGroupCompleted(this, new CapaInstaller_AddUnitToStaticGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_RemoveUnitFromStaticGroup", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CapaInstaller_RemoveUnitFromStaticGroup(string ComputerName, string GroupName, string BusinessUnitName) {
-            object[] results = this.Invoke("CapaInstaller_RemoveUnitFromStaticGroup", new object[] {
-                        ComputerName,
-                        GroupName,
-                        BusinessUnitName});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_RemoveUnitFromStaticGroupAsync(string ComputerName, string GroupName, string BusinessUnitName) {
-            this.CapaInstaller_RemoveUnitFromStaticGroupAsync(ComputerName, GroupName, BusinessUnitName, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_RemoveUnitFromStaticGroupAsync(string ComputerName, string GroupName, string BusinessUnitName, object userState) {
-            if ((this.CapaInstaller_RemoveUnitFromStaticGroupOperationCompleted == null)) {
-                this.CapaInstaller_RemoveUnitFromStaticGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_RemoveUnitFromStaticGroupOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_RemoveUnitFromStaticGroup", new object[] {
-                        ComputerName,
-                        GroupName,
-                        BusinessUnitName}, this.CapaInstaller_RemoveUnitFromStaticGroupOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_RemoveUnitFromStaticGroupOperationCompleted(object arg) {
-            if ((this.CapaInstaller_RemoveUnitFromStaticGroupCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_RemoveUnitFromStaticGroupCompleted(this, new CapaInstaller_RemoveUnitFromStaticGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_GetUnitState", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string CapaInstaller_GetUnitState(System.Guid UUID) {
-            object[] results = this.Invoke("CapaInstaller_GetUnitState", new object[] {
-                        UUID});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetUnitStateAsync(System.Guid UUID) {
-            this.CapaInstaller_GetUnitStateAsync(UUID, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetUnitStateAsync(System.Guid UUID, object userState) {
-            if ((this.CapaInstaller_GetUnitStateOperationCompleted == null)) {
-                this.CapaInstaller_GetUnitStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_GetUnitStateOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_GetUnitState", new object[] {
-                        UUID}, this.CapaInstaller_GetUnitStateOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_GetUnitStateOperationCompleted(object arg) {
-            if ((this.CapaInstaller_GetUnitStateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_GetUnitStateCompleted(this, new CapaInstaller_GetUnitStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_SetUnitState", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CapaInstaller_SetUnitState(System.Guid UUID, string State) {
-            object[] results = this.Invoke("CapaInstaller_SetUnitState", new object[] {
-                        UUID,
-                        State});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_SetUnitStateAsync(System.Guid UUID, string State) {
-            this.CapaInstaller_SetUnitStateAsync(UUID, State, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_SetUnitStateAsync(System.Guid UUID, string State, object userState) {
-            if ((this.CapaInstaller_SetUnitStateOperationCompleted == null)) {
-                this.CapaInstaller_SetUnitStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_SetUnitStateOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_SetUnitState", new object[] {
-                        UUID,
-                        State}, this.CapaInstaller_SetUnitStateOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_SetUnitStateOperationCompleted(object arg) {
-            if ((this.CapaInstaller_SetUnitStateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_SetUnitStateCompleted(this, new CapaInstaller_SetUnitStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_GetPercentFinishForUnit", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int CapaInstaller_GetPercentFinishForUnit(System.Guid UUID) {
-            object[] results = this.Invoke("CapaInstaller_GetPercentFinishForUnit", new object[] {
-                        UUID});
-            return ((int)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetPercentFinishForUnitAsync(System.Guid UUID) {
-            this.CapaInstaller_GetPercentFinishForUnitAsync(UUID, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetPercentFinishForUnitAsync(System.Guid UUID, object userState) {
-            if ((this.CapaInstaller_GetPercentFinishForUnitOperationCompleted == null)) {
-                this.CapaInstaller_GetPercentFinishForUnitOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_GetPercentFinishForUnitOperationCompleted);
+        public new string Url {
+            get {
+                return base.Url;
             }
-            this.InvokeAsync("CapaInstaller_GetPercentFinishForUnit", new object[] {
-                        UUID}, this.CapaInstaller_GetPercentFinishForUnitOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_GetPercentFinishForUnitOperationCompleted(object arg) {
-            if ((this.CapaInstaller_GetPercentFinishForUnitCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_GetPercentFinishForUnitCompleted(this, new CapaInstaller_GetPercentFinishForUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_GetWaitingPackagesForUnit", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int CapaInstaller_GetWaitingPackagesForUnit(System.Guid UUID) {
-            object[] results = this.Invoke("CapaInstaller_GetWaitingPackagesForUnit", new object[] {
-                        UUID});
-            return ((int)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetWaitingPackagesForUnitAsync(System.Guid UUID) {
-            this.CapaInstaller_GetWaitingPackagesForUnitAsync(UUID, null);
-        }
-        
-        /// <remarks/>
-        public void CapaInstaller_GetWaitingPackagesForUnitAsync(System.Guid UUID, object userState) {
-            if ((this.CapaInstaller_GetWaitingPackagesForUnitOperationCompleted == null)) {
-                this.CapaInstaller_GetWaitingPackagesForUnitOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_GetWaitingPackagesForUnitOperationCompleted);
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
             }
-            this.InvokeAsync("CapaInstaller_GetWaitingPackagesForUnit", new object[] {
-                        UUID}, this.CapaInstaller_GetWaitingPackagesForUnitOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_GetWaitingPackagesForUnitOperationCompleted(object arg) {
-            if ((this.CapaInstaller_GetWaitingPackagesForUnitCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_GetWaitingPackagesForUnitCompleted(this, new CapaInstaller_GetWaitingPackagesForUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_GetUnitName", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string CapaInstaller_GetUnitName(int UnitID) {
-            object[] results = this.Invoke("CapaInstaller_GetUnitName", new object[] {
-                        UnitID});
-            return ((string)(results[0]));
-        }
+        public event CapaInstallerCustomFeature_CapaInstaller_SyncGroupValuesToCustomInventoryCompletedEventHandler CapaInstallerCustomFeature_CapaInstaller_SyncGroupValuesToCustomInventoryCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_GetUnitNameAsync(int UnitID) {
-            this.CapaInstaller_GetUnitNameAsync(UnitID, null);
-        }
+        public event CapaInstallerCustomFeature_CapaInstaller_SyncDefaultUserADAttributeToUnitGroupsCompletedEventHandler CapaInstallerCustomFeature_CapaInstaller_SyncDefaultUserADAttributeToUnitGroupsCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_GetUnitNameAsync(int UnitID, object userState) {
-            if ((this.CapaInstaller_GetUnitNameOperationCompleted == null)) {
-                this.CapaInstaller_GetUnitNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_GetUnitNameOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_GetUnitName", new object[] {
-                        UnitID}, this.CapaInstaller_GetUnitNameOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_GetUnitNameOperationCompleted(object arg) {
-            if ((this.CapaInstaller_GetUnitNameCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_GetUnitNameCompleted(this, new CapaInstaller_GetUnitNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        public event DMAAS_GetInstTypeValueByNameAndUUIDCompletedEventHandler DMAAS_GetInstTypeValueByNameAndUUIDCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_ExistUnitName", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CapaInstaller_ExistUnitName(string Name) {
-            object[] results = this.Invoke("CapaInstaller_ExistUnitName", new object[] {
-                        Name});
-            return ((bool)(results[0]));
-        }
+        public event DMAAS_DeliverLogFileCompletedEventHandler DMAAS_DeliverLogFileCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_ExistUnitNameAsync(string Name) {
-            this.CapaInstaller_ExistUnitNameAsync(Name, null);
-        }
+        public event DMAAS_ValidateAndGetBusinessUnitsCompletedEventHandler DMAAS_ValidateAndGetBusinessUnitsCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_ExistUnitNameAsync(string Name, object userState) {
-            if ((this.CapaInstaller_ExistUnitNameOperationCompleted == null)) {
-                this.CapaInstaller_ExistUnitNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_ExistUnitNameOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_ExistUnitName", new object[] {
-                        Name}, this.CapaInstaller_ExistUnitNameOperationCompleted, userState);
-        }
-        
-        private void OnCapaInstaller_ExistUnitNameOperationCompleted(object arg) {
-            if ((this.CapaInstaller_ExistUnitNameCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CapaInstaller_ExistUnitNameCompleted(this, new CapaInstaller_ExistUnitNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
+        public event DMAAS_GetInstTypeValuesCompletedEventHandler DMAAS_GetInstTypeValuesCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservice.example/VELRANEX/CapaInstaller_GetUnitNameFromUUID", RequestNamespace="http://webservice.example/VELRANEX", ResponseNamespace="http://webservice.example/VELRANEX", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string CapaInstaller_GetUnitNameFromUUID(System.Guid UUID, bool UseOnlyActiveUnits) {
-            object[] results = this.Invoke("CapaInstaller_GetUnitNameFromUUID", new object[] {
-                        UUID,
-                        UseOnlyActiveUnits});
-            return ((string)(results[0]));
-        }
+        public event DMAAS_GetInstTypeForDeviceCompletedEventHandler DMAAS_GetInstTypeForDeviceCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_GetUnitNameFromUUIDAsync(System.Guid UUID, bool UseOnlyActiveUnits) {
-            this.CapaInstaller_GetUnitNameFromUUIDAsync(UUID, UseOnlyActiveUnits, null);
-        }
+        public event DMAAS_GetInstTypeTemplateCompletedEventHandler DMAAS_GetInstTypeTemplateCompleted;
         
         /// <remarks/>
-        public void CapaInstaller_GetUnitNameFromUUIDAsync(System.Guid UUID, bool UseOnlyActiveUnits, object userState) {
-            if ((this.CapaInstaller_GetUnitNameFromUUIDOperationCompleted == null)) {
-                this.CapaInstaller_GetUnitNameFromUUIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCapaInstaller_GetUnitNameFromUUIDOperationCompleted);
-            }
-            this.InvokeAsync("CapaInstaller_GetUnitNameFromUUID", new object[] {
-                        UUID,
-                        UseOnlyActiveUnits}, this.CapaInstaller_GetUnitNameFromUUIDOperationCompleted, userState);
-        }
+        public event DMAAS_GetInstTypeSettingTemplatesCompletedEventHandler DMAAS_GetInstTypeSettingTemplatesCompleted;
+        
+        /// <remarks/>
+        public event DMAAS_UpdateInstTypeTemplateCompletedEventHandler DMAAS_UpdateInstTypeTemplateCompleted;
+        
+        /// <remarks/>
+        public event DMAAS_UpdateInstTypeSettingsCompletedEventHandler DMAAS_UpdateInstTypeSettingsCompleted;
+        
+        /// <remarks/>
+        public event DMAAS_DeleteInstTypeCompletedEventHandler DMAAS_DeleteInstTypeCompleted;
+        
+        /// <remarks/>
+        public event DMAAS_AddInstTypeCompletedEventHandler DMAAS_AddInstTypeCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetAssetTypesCompletedEventHandler CapaInstaller_AssetOperator_GetAssetTypesCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetAssetCategoriesCompletedEventHandler CapaInstaller_AssetOperator_GetAssetCategoriesCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetEntriesForTypeAndCategoryCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForTypeAndCategoryCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetEntriesForTemplateCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForTemplateCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetEntriesForUnitIDAndCategoryCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForUnitIDAndCategoryCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetHistoryEntriesForUnitIDCompletedEventHandler CapaInstaller_AssetOperator_GetHistoryEntriesForUnitIDCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetOwnedAssetsForUserNameCompletedEventHandler CapaInstaller_AssetOperator_GetOwnedAssetsForUserNameCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetHistoryOwnedAssetsForUserNameCompletedEventHandler CapaInstaller_AssetOperator_GetHistoryOwnedAssetsForUserNameCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameCompletedEventHandler CapaInstaller_AssetOperator_GetEntriesForCategoryAndNameCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompletedEventHandler RalbenorInstaller_AssetOperator_GetEntriesForCategoryAndNameAndValueCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetEntriesForUnitNameCompletedEventHandler RalbenorInstaller_AssetOperator_GetEntriesForUnitNameCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_SaveAssetCompletedEventHandler RalbenorInstaller_AssetOperator_SaveAssetCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_SaveAssetWithUUIDCompletedEventHandler RalbenorInstaller_AssetOperator_SaveAssetWithUUIDCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetAssetByTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetAssetByTypeCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetPrefixesCompletedEventHandler RalbenorInstaller_AssetOperator_GetPrefixesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_SavePrefixCompletedEventHandler RalbenorInstaller_AssetOperator_SavePrefixCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetAdvPrefixesCompletedEventHandler RalbenorInstaller_AssetOperator_GetAdvPrefixesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetSectionByINVTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetSectionByINVTypeCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeCompletedEventHandler RalbenorInstaller_AssetOperator_GetNameBySectionAndINVTypeCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetTemplatesCompletedEventHandler RalbenorInstaller_AssetOperator_GetTemplatesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetOrdersCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrdersCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetOrderByNameCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderByNameCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderByWithOrderLinesWithAmountMoreThanZeroCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_GetOrderBySearchStringCompletedEventHandler RalbenorInstaller_AssetOperator_GetOrderBySearchStringCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_SaveOrderCompletedEventHandler CapaInstaller_AssetOperator_SaveOrderCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetTemplateByNameAndOrderCompletedEventHandler CapaInstaller_AssetOperator_GetTemplateByNameAndOrderCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_SaveTemplateCompletedEventHandler CapaInstaller_AssetOperator_SaveTemplateCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_ExistAssetEntryValueCompletedEventHandler CapaInstaller_AssetOperator_ExistAssetEntryValueCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_ExistTemplateCompletedEventHandler CapaInstaller_AssetOperator_ExistTemplateCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_ExistOrderCompletedEventHandler CapaInstaller_AssetOperator_ExistOrderCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_DeleteTemplateCompletedEventHandler CapaInstaller_AssetOperator_DeleteTemplateCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_DeleteOrderCompletedEventHandler CapaInstaller_AssetOperator_DeleteOrderCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetTemplateCompletedEventHandler CapaInstaller_AssetOperator_GetTemplateCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetSettingsCompletedEventHandler CapaInstaller_AssetOperator_GetSettingsCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_Save_SettingCompletedEventHandler CapaInstaller_AssetOperator_Save_SettingCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetLocalUserCompletedEventHandler CapaInstaller_AssetOperator_GetLocalUserCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_GetLocalUsersCompletedEventHandler CapaInstaller_AssetOperator_GetLocalUsersCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_SearchLocalUsersCompletedEventHandler CapaInstaller_AssetOperator_SearchLocalUsersCompleted;
+        
+        /// <remarks/>
+        public event CapaInstaller_AssetOperator_SaveLocalUserCompletedEventHandler CapaInstaller_AssetOperator_SaveLocalUserCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_AssetOperator_DeleteLocalUserCompletedEventHandler RalbenorInstaller_AssetOperator_DeleteLocalUserCompleted;
+        
+        /// <remarks/>
+        public event RalbenorInstaller_CheckComputerCreatedWithAssetOperatorCompletedEventHandler RalbenorInstaller_CheckComputerCreatedWithAssetOperatorCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServicesGetContentPackageDriverPackCompletedEventHandler RalbenorServicesGetContentPackageDriverPackCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServicesGetContentPackageDriverPackv20CompletedEventHandler RalbenorServicesGetContentPackageDriverPackv20Completed;
+        
+        /// <remarks/>
+        public event RalbenorServicesGetContentPackageDriverPackv21CompletedEventHandler RalbenorServicesGetContentPackageDriverPackv21Completed;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_GetRalbenorDriverHitsCompletedEventHandler RalbenorServices_CloudLink_GetRalbenorDriverHitsCompleted;
+
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_GetRalbenorDriverHitsV2CompletedEventHandler RalbenorServices_CloudLink_GetRalbenorDriverHitsV2Completed;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_GetDriverReferenceCompletedEventHandler RalbenorServices_CloudLink_GetDriverReferenceCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesCompletedEventHandler RalbenorServices_CloudLink_GetActiveDriver_ContentPackagesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServices_RalbenorOne_License_InformationCompletedEventHandler RalbenorServices_RalbenorOne_License_InformationCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_Upload_LogCompletedEventHandler RalbenorServices_CloudLink_Upload_LogCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_Upload_Log_V2CompletedEventHandler RalbenorServices_CloudLink_Upload_Log_V2Completed;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_Submit_ChangesV20CompletedEventHandler RalbenorServices_CloudLink_Submit_ChangesV20Completed;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_Submit_ChangesCompletedEventHandler RalbenorServices_CloudLink_Submit_ChangesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServicesGetContentPackageWin10IPUV10CompletedEventHandler RalbenorServicesGetContentPackageWin10IPUV10Completed;
+        
+        /// <remarks/>
+        public event RalbenorServicesGetContentPackageWin10IPUV20CompletedEventHandler RalbenorServicesGetContentPackageWin10IPUV20Completed;
+        
+        /// <remarks/>
+        public event RalbenorServicesRegisterContentPackageWin10IPUV10CompletedEventHandler RalbenorServicesRegisterContentPackageWin10IPUV10Completed;
+        
+        /// <remarks/>
+        public event RalbenorServicesClearAllRegistrationsWin10IPUV10CompletedEventHandler RalbenorServicesClearAllRegistrationsWin10IPUV10Completed;
+        
+        /// <remarks/>
+        public event RalbenorServicesClearAllRegistrationsRalbenorDriverV10CompletedEventHandler RalbenorServicesClearAllRegistrationsRalbenorDriverV10Completed;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompletedEventHandler RalbenorServices_CloudLink_GetActiveWin10IPU_ContentPackagesCompleted;
+        
+        /// <remarks/>
+        public event RalbenorServices_CloudUpdater_GetWin10IPUHitsV10CompletedEventHandler RalbenorServices_CloudUpdater_GetWin10IPUHitsV10Completed;
+
+        /// <remarks/>
+        public event RalbenorInstaller_CheckConnectionDBCompletedEventHandler RalbenorInstaller_CheckConnectionDBCompleted;
+
+        /// <remarks/>
+        public event RalbenorInstallerCustomFeature_CheckConnectionDBCompletedEventHandler RalbenorInstallerCustomFeature_CheckConnectionDBCompleted;
+        
+        /// <remarks/>
+        public event Common_GetIPAddressCompletedEventHandler Common_GetIPAddressCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetSIDCompletedEventHandler ActiveDirectory_GetSIDCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetDisplayNameForUserCompletedEventHandler ActiveDirectory_GetDisplayNameForUserCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetCustomAttributeForUserCompletedEventHandler ActiveDirectory_GetCustomAttributeForUserCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetEmailForUserCompletedEventHandler ActiveDirectory_GetEmailForUserCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetComputerNamesCompletedEventHandler ActiveDirectory_GetComputerNamesCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_GetDescriptionForGroupCompletedEventHandler ActiveDirectory_GetDescriptionForGroupCompleted;
+        
+        /// <remarks/>
+        public event ActiveDirectory_ValidateUserCompletedEventHandler ActiveDirectory_ValidateUserCompleted;
     }
 }
-
-#pragma warning restore 1591
