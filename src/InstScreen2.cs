@@ -115,7 +115,7 @@ namespace InstallationScreen
             btClose.Visible = _IsFinished;
 
             // Installation by
-            if (_InstalledBy == string.Empty || _InstalledBy == "")
+            if (_InstalledBy == "")
             {
                 pbEngineer.Visible = false;
                 lbInstalledByHeader.Visible = false;
@@ -125,7 +125,7 @@ namespace InstallationScreen
             }
 
             // Registered to
-            if (_RegisteredTo == string.Empty || _RegisteredTo == "")
+            if (_RegisteredTo == "")
             {
                 pbPCType.Visible = false;
                 lbPCType.Visible = false;

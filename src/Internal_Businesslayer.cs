@@ -9,9 +9,9 @@ namespace InstallationScreen
     {
         public static int GetManualProgressBarInterval()
         {
-            string tFilename = BusinesLayer.GetCustomRegistryValues(Properties.Settings.Default.ManuelProgresBarRegPath);
+            string tValue = BusinesLayer.GetCustomRegistryValues(Properties.Settings.Default.ManuelProgresBarRegPath);
             int tInterval = -1;
-            if (!int.TryParse(tFilename, out tInterval))
+            if (!int.TryParse(tValue, out tInterval))
             {
                 tInterval = -1;
             }

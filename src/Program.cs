@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using InstallationScreen.Library;
 using InstallationScreen.Properties;
-using InstallationScreen;
 
 namespace InstallationScreen
 {
@@ -22,8 +21,7 @@ namespace InstallationScreen
                 if (args.Length > 0)
                 {
                     string pw = (args[0].ToLower() == "power") && args.Length > 1 ? args[1] : "";
-                    ValidatePassword v = new ValidatePassword(false, pw);
-                    Application.Run(v);
+                    Application.Run(new ValidatePassword(false, pw));
                 }
                 else
                 {

@@ -65,12 +65,12 @@ namespace InstallationScreen
         }
         #endregion
 
-        private void Form1_Deactivate(object sender, EventArgs e)
+        private void SecondaryScreen_Deactivate(object sender, EventArgs e)
         {
             Activate();
         }
 
-        private void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void SecondaryScreen_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             try
             {
@@ -135,8 +135,8 @@ namespace InstallationScreen
             StartPosition = FormStartPosition.Manual;
             Text = "Installation igang";
             TopMost = true;
-            Deactivate += Form1_Deactivate;
-            FormClosing += Form1_FormClosing;
+            Deactivate += SecondaryScreen_Deactivate;
+            FormClosing += SecondaryScreen_FormClosing;
             Load += SecondaryScreen_Load;
             ResumeLayout(false);
 

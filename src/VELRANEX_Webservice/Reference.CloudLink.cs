@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace InstallationScreen.VELRANEX_Webservice {
-    using System.Xml.Serialization;
 
     public partial class VELRANEX : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
